@@ -800,7 +800,7 @@ public class Perguntas : MonoBehaviour
                                 SalvarRecorde();   
                                 if(!AdsUmavez){      
                                 AdsUnity.instance.ShowAds();                                     
-                                AdsUmavez = false;
+                                AdsUmavez = true;
                                 }                             
                             }
                         }
